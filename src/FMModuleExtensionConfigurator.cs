@@ -1,5 +1,4 @@
 using Zaltavan.FM.Payments;
-using Volo.Abp.ObjectExtending;
 using Volo.Abp.Threading;
 using Zaltavan.FM.Localization;
 
