@@ -1,7 +1,7 @@
-// Stand-in for Volo.Abp.VirtualFileSystem, which no registry here serves: it records the assemblies
-// whose embedded files modules put on the virtual file system.
+// Stand-in for Volo.Abp.VirtualFileSystem, which no registry here serves: its file sets serve the
+// embedded files that modules put on the virtual file system, by their paths.
 using System.Collections.Generic;
-using System.Reflection;
+using Microsoft.Extensions.FileProviders;
 
 namespace Volo.Abp.VirtualFileSystem;
 
@@ -10,10 +10,10 @@ public class AbpVirtualFileSystemOptions
     public VirtualFileSetList FileSets { get; } = new();
 }
 
-public class VirtualFileSetList : List<Assembly>
+public class VirtualFileSetList : List<IFileProvider>
 {
     public void AddEmbedded<T>()
     {
-        Add(typeof(T).Assembly);
+        Add(new ManifestEmbeddedFileProvider(typeof(T).Assembly));
     }
 }
