@@ -72,14 +72,11 @@ public class LanguageInfo
 {
     public string CultureName { get; }
 
-    public string UiCultureName { get; }
-
     public string DisplayName { get; }
 
     public LanguageInfo(string cultureName, string uiCultureName, string displayName)
     {
         CultureName = cultureName;
-        UiCultureName = uiCultureName;
         DisplayName = displayName;
     }
 }
